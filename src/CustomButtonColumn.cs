@@ -13,11 +13,9 @@ namespace GridViewButton
 {
     public class CustomButtonColumn : GridViewDataColumn
     {
-        private object dataContext;
         public override FrameworkElement CreateCellElement(Telerik.Windows.Controls.GridView.GridViewCell cell, object dataItem)
         {
             RadButton btnEdit = (cell as ContentControl).Content as RadButton;
-            dataContext = (cell as FrameworkElement).DataContext;
             // An existing RadButton in the cell is returned unchanged, keeping its earlier
             // bindings.
             if (btnEdit == null)
@@ -54,7 +52,7 @@ namespace GridViewButton
             // Exceptions from creating or showing the window are swallowed here.
             try
             {
-                RadWindowControl window = new RadWindowControl { DataContext = dataContext };
+                RadWindowControl window = new RadWindowControl { DataContext = (sender as FrameworkElement).DataContext };
                 window.Show();
             }
             catch (Exception)
