@@ -16,8 +16,8 @@ namespace GridViewButton
         public override FrameworkElement CreateCellElement(Telerik.Windows.Controls.GridView.GridViewCell cell, object dataItem)
         {
             RadButton btnEdit = (cell as ContentControl).Content as RadButton;
-            // An existing RadButton in the cell is returned unchanged, keeping its earlier
-            // bindings.
+            // An existing RadButton in the cell is reused, its image bound anew to this
+            // dataItem.
             if (btnEdit == null)
             {
                 btnEdit = new RadButton();
@@ -42,6 +42,12 @@ namespace GridViewButton
 
 
                 (cell as ContentControl).Content = btnEdit;
+            }
+            else
+            {
+                Image img = (Image)btnEdit.Content;
+                img.SetBinding(Image.TagProperty, new Binding("Property1") { Source = dataItem });
+                img.SetBinding(Image.SourceProperty, new Binding("Property4") { Source = dataItem });
             }
 
             return btnEdit;
